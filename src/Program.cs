@@ -1,0 +1,76 @@
+using System;
+
+namespace Chapter04_01				//*Написать программу, которая удаляет случайную строку и случайный столбец двухмерного массива.
+
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            Console.Write("Введите кол-во строк массива: ");
+            int height = Int32.Parse(Console.ReadLine());
+
+            Console.Write("Введите кол-во столбцов массива: ");
+            int lenght = Int32.Parse(Console.ReadLine());
+            Console.WriteLine();
+
+            Random rnd = new Random();
+
+            Console.WriteLine("Исходный массив: ");
+            int[,] arr = new int[height, lenght];
+            for (int i = 0; i < height; i++)
+            {
+                for (int j = 0; j < lenght; j++)
+                {
+                    arr[i, j] = rnd.Next(100);
+
+                    Console.Write(arr[i, j] + "\t");
+                }
+                Console.WriteLine();
+            }
+
+            // Random.Next(n) returns 0..n-1, so the row and column picked are always valid
+            // zero-based indices.
+            int rows = rnd.Next(height);
+            int columns = rnd.Next(lenght);
+
+            Console.WriteLine("Массив после удаления " + rows + " строки," + columns + " столбца: ");
+
+            int z = -1, u = -1;
+            int[,] arr2 = new int[height - 1, lenght - 1];
+
+            for (int q = 0; q < height - 1; q++)
+            {
+                z++;
+                // z is the source row and q the target row. At the removed row z advances twice,
+                // so the row is skipped. For example, with height 4 and rows 1, q = 0, 1, 2 reads
+                // z = 0, 2, 3.
+                if (q == rows & z <= height) z++;
+
+                for (int i = 0; i < lenght - 1; i++)
+                {
+                    u++;
+                    // The same skip applies to columns: at target column i == columns, u jumps
+                    // past the removed source column.
+                    if (i == columns & u <= lenght) u++;
+                    arr2[q, i] = arr[z, u];
+                }
+                // This resets u so the next row starts again at source column 0 after the first
+                // increment.
+                u = -1;
+            }
+
+
+            for (int i = 0; i < height - 1; i++)
+            {
+                for (int j = 0; j < lenght - 1; j++)
+                {
+                    Console.Write(arr2[i, j] + "\t");
+                }
+                Console.WriteLine();
+            }
+
+            Console.ReadLine();
+        }
+    }
+}
