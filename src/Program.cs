@@ -37,7 +37,7 @@ namespace Chapter04_01				//*Написать программу, которая
             Console.WriteLine("Массив после удаления " + rows + " строки," + columns + " столбца: ");
 
             int z = -1, u = -1;
-            int[,] arr2 = new int[height - 1, lenght - 1];
+            int[,] arr2 = new int[Math.Max(height - 1, 0), Math.Max(lenght - 1, 0)];
 
             for (int q = 0; q < height - 1; q++)
             {
