@@ -11,16 +11,16 @@ namespace Chapter04_01				//*Написать программу, которая
             int height = Int32.Parse(Console.ReadLine());
 
             Console.Write("Введите кол-во столбцов массива: ");
-            int lenght = Int32.Parse(Console.ReadLine());
+            int length = Int32.Parse(Console.ReadLine());
             Console.WriteLine();
 
             Random rnd = new Random();
 
             Console.WriteLine("Исходный массив: ");
-            int[,] arr = new int[height, lenght];
+            int[,] arr = new int[height, length];
             for (int i = 0; i < height; i++)
             {
-                for (int j = 0; j < lenght; j++)
+                for (int j = 0; j < length; j++)
                 {
                     arr[i, j] = rnd.Next(100);
 
@@ -32,12 +32,12 @@ namespace Chapter04_01				//*Написать программу, которая
             // Random.Next(n) returns 0..n-1, so the row and column picked are always valid
             // zero-based indices.
             int rows = rnd.Next(height);
-            int columns = rnd.Next(lenght);
+            int columns = rnd.Next(length);
 
             Console.WriteLine("Массив после удаления " + rows + " строки," + columns + " столбца: ");
 
             int z = -1, u = -1;
-            int[,] arr2 = new int[Math.Max(height - 1, 0), Math.Max(lenght - 1, 0)];
+            int[,] arr2 = new int[Math.Max(height - 1, 0), Math.Max(length - 1, 0)];
 
             for (int q = 0; q < height - 1; q++)
             {
@@ -47,12 +47,12 @@ namespace Chapter04_01				//*Написать программу, которая
                 // z = 0, 2, 3.
                 if (q == rows & z <= height) z++;
 
-                for (int i = 0; i < lenght - 1; i++)
+                for (int i = 0; i < length - 1; i++)
                 {
                     u++;
                     // The same skip applies to columns: at target column i == columns, u jumps
                     // past the removed source column.
-                    if (i == columns & u <= lenght) u++;
+                    if (i == columns & u <= length) u++;
                     arr2[q, i] = arr[z, u];
                 }
                 // This resets u so the next row starts again at source column 0 after the first
@@ -63,7 +63,7 @@ namespace Chapter04_01				//*Написать программу, которая
 
             for (int i = 0; i < height - 1; i++)
             {
-                for (int j = 0; j < lenght - 1; j++)
+                for (int j = 0; j < length - 1; j++)
                 {
                     Console.Write(arr2[i, j] + "\t");
                 }
