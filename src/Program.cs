@@ -31,10 +31,10 @@ namespace Chapter04_01				//*Написать программу, которая
 
             // Random.Next(n) returns 0..n-1, so the row and column picked are always valid
             // zero-based indices.
-            int rows = rnd.Next(height);
-            int columns = rnd.Next(length);
+            int removedRow = rnd.Next(height);
+            int removedColumn = rnd.Next(length);
 
-            Console.WriteLine("Массив после удаления " + rows + " строки," + columns + " столбца: ");
+            Console.WriteLine("Массив после удаления " + removedRow + " строки," + removedColumn + " столбца: ");
 
             int z = -1, u = -1;
             int[,] arr2 = new int[Math.Max(height - 1, 0), Math.Max(length - 1, 0)];
@@ -43,16 +43,16 @@ namespace Chapter04_01				//*Написать программу, которая
             {
                 z++;
                 // z is the source row and q the target row. At the removed row z advances twice,
-                // so the row is skipped. For example, with height 4 and rows 1, q = 0, 1, 2 reads
+                // so the row is skipped. For example, with height 4 and removedRow 1, q = 0, 1, 2 reads
                 // z = 0, 2, 3.
-                if (q == rows & z <= height) z++;
+                if (q == removedRow & z <= height) z++;
 
                 for (int i = 0; i < length - 1; i++)
                 {
                     u++;
-                    // The same skip applies to columns: at target column i == columns, u jumps
+                    // The same skip applies to columns: at target column i == removedColumn, u jumps
                     // past the removed source column.
-                    if (i == columns & u <= length) u++;
+                    if (i == removedColumn & u <= length) u++;
                     arr2[q, i] = arr[z, u];
                 }
                 // This resets u so the next row starts again at source column 0 after the first
