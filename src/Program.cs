@@ -36,28 +36,28 @@ namespace Chapter04_01				//*Написать программу, которая
 
             Console.WriteLine("Массив после удаления " + removedRow + " строки," + removedColumn + " столбца: ");
 
-            int z = -1, u = -1;
+            int sourceRow = -1, sourceColumn = -1;
             int[,] arr2 = new int[Math.Max(height - 1, 0), Math.Max(length - 1, 0)];
 
             for (int q = 0; q < height - 1; q++)
             {
-                z++;
-                // z is the source row and q the target row. At the removed row z advances twice,
+                sourceRow++;
+                // q is the target row. At the removed row sourceRow advances twice,
                 // so the row is skipped. For example, with height 4 and removedRow 1, q = 0, 1, 2 reads
-                // z = 0, 2, 3.
-                if (q == removedRow & z <= height) z++;
+                // sourceRow = 0, 2, 3.
+                if (q == removedRow & sourceRow <= height) sourceRow++;
 
                 for (int i = 0; i < length - 1; i++)
                 {
-                    u++;
-                    // The same skip applies to columns: at target column i == removedColumn, u jumps
+                    sourceColumn++;
+                    // The same skip applies to columns: at target column i == removedColumn, sourceColumn jumps
                     // past the removed source column.
-                    if (i == removedColumn & u <= length) u++;
-                    arr2[q, i] = arr[z, u];
+                    if (i == removedColumn & sourceColumn <= length) sourceColumn++;
+                    arr2[q, i] = arr[sourceRow, sourceColumn];
                 }
-                // This resets u so the next row starts again at source column 0 after the first
+                // This resets sourceColumn so the next row starts again at source column 0 after the first
                 // increment.
-                u = -1;
+                sourceColumn = -1;
             }
 
 
